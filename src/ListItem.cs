@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+
+public class DirItem
+{
+    /// <summary>
+    /// Directory listing row. Only the Windows and Unix layouts recognised by Parse1 and Parse2 can
+    /// fill it.
+    /// </summary>
+    public string Name { get; set; }
+    public override string ToString() { return Name; }
+    public long Size { get; set; }
+    public string Attributes { get; set; }
+    public string Date { get; set; }
+    /// <summary>
+    /// Requires OriginString to be set by a successful Parse, or ToUpper throws on null.
+    /// </summary>
+    public bool IsDir
+    {
+        get
+        { 
+            // The Windows marker is checked before the dot entries, so "." and ".." rows carrying
+            // <DIR> still count as directories.
+            if (OriginString.ToUpper().Contains("<DIR>"))
+                return true;
+            if (Name == "." || Name == "..")
+                return false;
+            // Only the exact "drwxrwxrwx" permission string marks a Unix directory here.
+            if (OriginString.ToLower().Contains("drwxrwxrwx"))
+                return true;
+            return false;
+        }
+    }
+    public string OriginString { get; set; }
+    public bool Parse(string psAttrRow)
+    {
+        // Windows layout is tried first, then Unix. A row matching neither leaves the previous
+        // field values untouched.
+        if (Parse1(psAttrRow))
+            return true;
+        if (Parse2(psAttrRow))
+            return true;
+        return false;
+    }
+
+    public bool Parse1(string psAttrRow)
+    {
+        try
+        {
+            System.Text.RegularExpressions.Regex attrRegEx = new System.Text.RegularExpressions.Regex(@"(?<Date>\d+[-]\d+[-]\d+[ ]+\d+[:]\d+[AMPamp]+)(?<Attributes>[ ]+[<DIR>dir]*[ ]+)(?<Size>\d*)[ ]+(?<Name>[\w ._]+)",
+  System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
+            System.Text.RegularExpressions.Match Matches = attrRegEx.Match(psAttrRow);
+            if (!Matches.Success)
+                return false;
+            // Five groups are the whole match plus Date, Attributes, Size and Name.
+            if (Matches.Groups.Count != 5)
+                return false;
+            // Fields are assigned only after the pattern matches, so a rejected row changes
+            // nothing.
+            OriginString = psAttrRow;
+            Attributes = Matches.Groups["Attributes"].Value.Trim();
+            Size = Int64.Parse(VExt.VExtractNumeric(Matches.Groups["Size"].Value.Trim()));
+            Name =  Matches.Groups["Name"].Value;
+            Date = Matches.Groups["Date"].Value;
+            return true;
+        }
+        catch (Exception ex)
+        {
+            VExt.ErrorMessage = ex.Message;
+            return false;
+        }
+    }
+    public bool Parse2(string psAttrRow)
+    {
+        try
+        {
+            // Unix layout, e.g. "drwxr-xr-x 2 user group 4096 Jan 5 12:30 name". The file name is
+            // everything after the time.
+            System.Text.RegularExpressions.Regex attrRegEx = new System.Text.RegularExpressions.Regex(@"(?<Attributes>[drwx-]+)[ ]+\d+[ ]+([a-zA-Z]+)[ ]+([a-zA-Z]+)[ ]+(?<Size>\d+)[ ]+(?<Date>[A-Za-z]+\s*[0-9]*\s*[0-9]+[:][0-9]+)\s*(?<fileName>.*)",
+  System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
+            System.Text.RegularExpressions.Match Matches = attrRegEx.Match(psAttrRow);
+            if (!Matches.Success)
+                return false;
+            // Seven groups are the whole match, four named groups and the two unnamed owner and
+            // group captures.
+            if (Matches.Groups.Count != 7)
+                return false;
+            OriginString = psAttrRow.Trim();
+            Attributes = Matches.Groups["Attributes"].Value.Trim();
+            Size = Int64.Parse(VExt.VExtractNumeric(Matches.Groups["Size"].Value.Trim()));
+            Name = Matches.Groups["fileName"].Value.Trim();
+            Date = Matches.Groups["Date"].Value.Trim();
+            return true;
+        }
+        catch (Exception ex)
+        {
+            VExt.ErrorMessage = ex.Message;
+            return false;
+        }
+    }
+}
+
+public class ListItem
+{
+    public object ValueToObj { get; set; }
+    public string ValueToDisplay { get; set; }
+    public ListItem(string psDisplayValue, object objValue)
+    {
+        ValueToObj = objValue;
+        ValueToDisplay = psDisplayValue;
+    }
+    public override string ToString()
+    {
+        return ValueToDisplay;
+    }
+}
