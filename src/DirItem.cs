@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 
-public class DirItem
+public class DirItemByColumns
 	{
     public string    Mode    { get; set; }
     public string    Name    { get; set; }

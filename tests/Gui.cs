@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Updater.Tests {
+    // Drives the windows as a user would: message boxes are read and dismissed, any other modal
+    // window goes to the test's own hands (or is cancelled).
+    static class Gui {
+        public static List<string> Boxes(Action action, Action<Form> onDialog = null) {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+                    if (!f.Visible || !f.Modal || !seen.Add(f)) continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null) { texts.Add((string)text.GetValue(f)); f.Close(); }
+                    else if (onDialog != null) onDialog(f);
+                    else f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static void RunUpdater() {
+            typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+        }
+    }
+}
