@@ -36,5 +36,23 @@ namespace Updater.Tests {
         public static void RunUpdater() {
             typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
         }
+
+        // Starts the Updater on a fresh registry; the registration dialog is filled and sent.
+        // Gives the texts of the message boxes it showed.
+        public static List<string> RegisterFromStart(string psTitle, string psAtarName) {
+            Program.m_RegKey.DeleteValue("GUID", false);
+            Program.Exe_pathToExec = Program.Exe_GUID = null;
+            return Boxes(RunUpdater, f => {
+                dlgCompanyDetails dlg = (dlgCompanyDetails)f;
+                dlg.txtTitle.Text = psTitle;
+                dlg.txtSubTitle.Text = "Repairs";
+                dlg.txtAddress.Text = "1 Main St";
+                dlg.txtTelephones.Text = "03-5555555";
+                dlg.txtOsekMurshe.Text = "512345678";
+                dlg.txtAtarName.Text = psAtarName;
+                Find<DevExpress.XtraEditors.CheckEdit>(dlg, "chAgree").Checked = true;
+                Find<DevExpress.XtraEditors.SimpleButton>(dlg, "cmdOK").PerformClick();
+            });
+        }
     }
 }
