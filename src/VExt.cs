@@ -665,7 +665,7 @@ public static class VExt
 		{
 			Process setupProcess = new Process();
 			setupProcess.EnableRaisingEvents = false;
-			setupProcess.StartInfo.FileName = "\"" + sAppName + "\"";
+			setupProcess.StartInfo.FileName = sAppName;
 			if (!String.IsNullOrEmpty(cmdArguments))  setupProcess.StartInfo.Arguments = "\"" + cmdArguments + "\"";
 			setupProcess.StartInfo.UseShellExecute = false;				
 			if (!String.IsNullOrEmpty(psCurrentDirectory) && Directory.Exists(psCurrentDirectory))

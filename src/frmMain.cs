@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Updater.WCFGeneric;
 
@@ -50,7 +51,9 @@ namespace Updater {
             org.org_tik_mym = dlg.txtOsekMurshe.Text.Trim();
             org.org_atar_name = dlg.txtAtarName.Text.Trim();
 
-            ReturnStruct st = Program.wcfGenericClient.Vtbl_org_AddNew(org);
+            // The service is called from a worker thread: Mono's client hands part of a call to the
+            // window's synchronization context, which waits for this thread, until the call times out.
+            ReturnStruct st = Task.Run(() => Program.wcfGenericClient.Vtbl_org_AddNew(org)).GetAwaiter().GetResult();
             if (st.Failed) {
                 XtraMessageBox.Show(st.ErrorMessage);
                 return null;
@@ -62,7 +65,7 @@ namespace Updater {
             usr.usr_guid = Guid.NewGuid().ToString();
             usr.usr_bActive = true;
 
-            st = Program.wcfGenericClient.Vtbl_user_AddNew(usr);
+            st = Task.Run(() => Program.wcfGenericClient.Vtbl_user_AddNew(usr)).GetAwaiter().GetResult();
             if (st.Failed) {
                 XtraMessageBox.Show(st.ErrorMessage);
                 return null;

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,7 +16,7 @@ namespace Updater.Tests {
         public static List<string> Boxes(Action action, Action<Form> onDialog = null) {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 200 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) => {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
                     if (!f.Visible || !f.Modal || !seen.Add(f)) continue;
@@ -29,12 +31,26 @@ namespace Updater.Tests {
             return texts;
         }
 
+        // A path in the checkout; the tests' own folder is tests/bin/Debug/net48.
+        public static string Repo(string psRelPath) {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Gui).Assembly.Location), "../../../..", psRelPath));
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control {
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        // Program.Main as the user starts it, on a thread with no synchronization context yet; the
+        // test's context and folder (Main moves into the new version's) come back after it.
         public static void RunUpdater() {
-            typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            string cwd = Environment.CurrentDirectory;
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }); }
+            finally {
+                Environment.CurrentDirectory = cwd;
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
 
         // Starts the Updater on a fresh registry; the registration dialog is filled and sent.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Updater.Tests {
     public class ServiceTests {
-        private static readonly string settingsFile = Path.GetFullPath("../../../../stubs/ServiceGeneric/bin/Debug/net48/settings.xml");
+        private static readonly string settingsFile = Gui.Repo("stubs/ServiceGeneric/bin/Debug/net48/settings.xml");
 
         [Fact]
         public void StartLoadsTheSettingsRowOnlyForItsKeyAndCancelRegistersNothing() {
@@ -61,10 +61,16 @@ namespace Updater.Tests {
             Assert.Equal("acme", usr["org_atar_name"]);
             Assert.Equal("1", usr["usr_bActive"].ToString());
 
+            string mail = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("UPDATER_STATE"), "mail.log"));
+            Assert.Contains("To: support@localhost", mail);
+            Assert.Contains("Acme Ltd", mail);
+            Assert.Contains("1 Main St", mail);
+            Assert.Contains(guid, mail);
+
             // The site name is taken: the service refuses and its message is shown.
             int users = Program.VGetDataTable("SELECT * FROM tbl_Users").Rows.Count;
             var boxes = Gui.RegisterFromStart("Other Ltd", "acme");
-            Assert.Contains(boxes, b => b.Contains("UNIQUE"));
+            Assert.Contains(boxes, b => b.Contains("org_atar_name"));
             Assert.Null(Program.m_RegKey.GetValue("GUID"));
             Assert.Equal(users, Program.VGetDataTable("SELECT * FROM tbl_Users").Rows.Count);
             Assert.Null(Program.Exe_pathToExec);

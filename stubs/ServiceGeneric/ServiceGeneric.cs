@@ -34,11 +34,14 @@ namespace ServiceGeneric {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class Service : IServiceGeneric {
         private readonly string settingsPath;
-        private readonly string connectionString;
+        private readonly SqliteConnection con;
 
+        // One connection for the service's life: the calls come one at a time.
         public Service(string settingsPath, string databasePath) {
             this.settingsPath = settingsPath;
-            connectionString = "Data Source=" + databasePath;
+            con = new SqliteConnection("Data Source=" + databasePath);
+            con.Open();
+            Execute("PRAGMA foreign_keys = ON", null);
             Execute("CREATE TABLE IF NOT EXISTS tbl_Orgs (org_key INTEGER PRIMARY KEY AUTOINCREMENT, org_title TEXT NOT NULL,"
                   + " org_subtitle TEXT, org_address TEXT, org_telephones TEXT, org_tik_mym TEXT, org_atar_name TEXT NOT NULL UNIQUE)", null);
             Execute("CREATE TABLE IF NOT EXISTS tbl_Users (usr_key INTEGER PRIMARY KEY AUTOINCREMENT,"
@@ -59,7 +62,6 @@ namespace ServiceGeneric {
         public ReturnStruct VGetDataTableXML(ReturnStruct Ret) {
             try {
                 DataTable dt = new DataTable("Table");
-                using (SqliteConnection con = new SqliteConnection(connectionString))
                 using (SqliteDataAdapter da = new SqliteDataAdapter(Ret.SQL, con))
                     da.Fill(dt);
                 return new ReturnStruct { SQL = Ret.SQL, XML = ToXML(dt), Records = dt.Rows.Count };
@@ -81,7 +83,8 @@ namespace ServiceGeneric {
 
         private ReturnStruct Insert(string sql, object[] values) {
             try {
-                return new ReturnStruct { RetValueInt = (int)Execute(sql + "; SELECT last_insert_rowid()", values), Records = 1 };
+                Execute(sql, values);
+                return new ReturnStruct { RetValueInt = (int)Execute("SELECT last_insert_rowid()", null), Records = 1 };
             } catch (Exception ex) {
                 return new ReturnStruct { Failed = true, ErrorMessage = ex.Message };
             }
@@ -89,15 +92,12 @@ namespace ServiceGeneric {
 
         // Runs the SQL with its @ parameters given in order; gives the first column of the first row.
         private long Execute(string sql, object[] values) {
-            using (SqliteConnection con = new SqliteConnection(connectionString)) {
-                con.Open();
-                using (SqliteCommand cmd = new SqliteCommand("PRAGMA foreign_keys = ON; " + sql, con)) {
-                    string[] names = System.Text.RegularExpressions.Regex.Matches(sql, @"@\w+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).ToArray();
-                    for (int i = 0; i < names.Length; i++)
-                        cmd.Parameters.AddWithValue(names[i], values[i] ?? DBNull.Value);
-                    object result = cmd.ExecuteScalar();
-                    return result == null || result is DBNull ? 0 : Convert.ToInt64(result);
-                }
+            using (SqliteCommand cmd = new SqliteCommand(sql, con)) {
+                string[] names = System.Text.RegularExpressions.Regex.Matches(sql, @"@\w+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).ToArray();
+                for (int i = 0; i < names.Length; i++)
+                    cmd.Parameters.AddWithValue(names[i], values[i] ?? DBNull.Value);
+                object result = cmd.ExecuteScalar();
+                return result == null || result is DBNull ? 0 : Convert.ToInt64(result);
             }
         }
 
