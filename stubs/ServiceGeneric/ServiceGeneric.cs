@@ -56,7 +56,7 @@ namespace ServiceGeneric {
             foreach (XElement e in settings.Elements())
                 dt.Columns.Add(e.Name.LocalName);
             dt.Rows.Add(settings.Elements().Select(e => (object)e.Value).ToArray());
-            return new ReturnStruct { XML = ToXML(dt), Records = 1 };
+            return new ReturnStruct { XML = ToXML(dt) };
         }
 
         public ReturnStruct VGetDataTableXML(ReturnStruct Ret) {
@@ -64,9 +64,9 @@ namespace ServiceGeneric {
                 DataTable dt = new DataTable("Table");
                 using (SqliteDataAdapter da = new SqliteDataAdapter(Ret.SQL, con))
                     da.Fill(dt);
-                return new ReturnStruct { SQL = Ret.SQL, XML = ToXML(dt), Records = dt.Rows.Count };
+                return new ReturnStruct { XML = ToXML(dt) };
             } catch (Exception ex) {
-                return new ReturnStruct { SQL = Ret.SQL, Failed = true, ErrorMessage = ex.Message };
+                return new ReturnStruct { Failed = true, ErrorMessage = ex.Message };
             }
         }
 
@@ -84,7 +84,7 @@ namespace ServiceGeneric {
         private ReturnStruct Insert(string sql, object[] values) {
             try {
                 Execute(sql, values);
-                return new ReturnStruct { RetValueInt = (int)Execute("SELECT last_insert_rowid()", null), Records = 1 };
+                return new ReturnStruct { RetValueInt = (int)Execute("SELECT last_insert_rowid()", null) };
             } catch (Exception ex) {
                 return new ReturnStruct { Failed = true, ErrorMessage = ex.Message };
             }
