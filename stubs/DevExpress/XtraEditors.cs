@@ -25,11 +25,9 @@ namespace DevExpress.Utils {
             get { return hAlignment; }
             set {
                 hAlignment = value;
-                HorizontalAlignment align = value == HorzAlignment.Far ? HorizontalAlignment.Right
-                                          : value == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
-                if (owner is TextBox) ((TextBox)owner).TextAlign = align;
-                else if (owner is Label) ((Label)owner).TextAlign = align == HorizontalAlignment.Right ? ContentAlignment.TopRight
-                                                              : align == HorizontalAlignment.Center ? ContentAlignment.TopCenter : ContentAlignment.TopLeft;
+                if (owner is TextBox)
+                    ((TextBox)owner).TextAlign = value == HorzAlignment.Far ? HorizontalAlignment.Right
+                                               : value == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             }
         }
     }
@@ -50,9 +48,8 @@ namespace DevExpress.Utils {
 }
 
 namespace DevExpress.XtraEditors.Controls {
-    public class ChangingEventArgs : CancelEventArgs {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; private set; }
+    public class ChangingEventArgs : EventArgs {
+        public ChangingEventArgs(object newValue) { NewValue = newValue; }
         public object NewValue { get; private set; }
     }
 
@@ -104,21 +101,15 @@ namespace DevExpress.XtraEditors {
     }
 
     public class TextEdit : TextBox {
-        private string lastText = "";
         public TextEdit() { Properties = new RepositoryItem(this); }
         public RepositoryItem Properties { get; private set; }
         public object EditValue { get { return Text; } set { Text = Convert.ToString(value); } }
 
-        // Raised with the new value on every change, before the old one is forgotten; a handler
-        // that cancels puts the old text back.
+        // Raised with the new value on every change, as the user types.
         public event ChangingEventHandler EditValueChanging;
 
         protected override void OnTextChanged(EventArgs e) {
-            if (Text == lastText) return;
-            ChangingEventArgs args = new ChangingEventArgs(lastText, Text);
-            if (EditValueChanging != null) EditValueChanging(this, args);
-            if (args.Cancel) { Text = lastText; return; }
-            lastText = Text;
+            if (EditValueChanging != null) EditValueChanging(this, new ChangingEventArgs(Text));
             base.OnTextChanged(e);
         }
     }
