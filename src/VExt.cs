@@ -998,12 +998,12 @@ public static class VExt
     public static string VRemoveConsecutiveDuplicateItems(this string strIn)
     {
         try
-            { return Regex.Replace(strIn, @"(?<=,|^)([^,]*)(,\1)+(?=,|$)", "", RegexOptions.None); }
+            { return Regex.Replace(strIn, @"(?<=,|^)([^,]*)(,\1)+(?=,|$)", "$1", RegexOptions.None); }
         catch (Exception ex) { ErrorMessage = ex.Message + "<br />" + ex.StackTrace;   return ""; }
     }
     public static string VRemoveDuplicationLines(this string strIn)
     {
-        try { return Regex.Replace(strIn, @"^(.*)(\r?\n\1)+$", "", RegexOptions.None); }
+        try { return Regex.Replace(strIn, @"^(.*)(\r?\n\1)+$", "$1", RegexOptions.Multiline); }
         catch ( Exception ex ) { ErrorMessage = ex.Message + "<br />" + ex.StackTrace; return ""; }
     }
 	#region // Pattern - boolean match
@@ -1013,7 +1013,7 @@ public static class VExt
 	// ---------------------------
     public static bool VIsValid_Email(this string strIn)
     {
-        try {  return Regex.IsMatch(strIn, @"^(?("")(""[^""]+?""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9]{2,17}))$"); }
+        try {  return Regex.IsMatch(strIn, @"^(?("")(""[^""]+?""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9]{2,17}))$", RegexOptions.IgnoreCase); }
         catch (Exception ex) { ErrorMessage = ex.Message + "<br />" + ex.StackTrace;  return false;   }
     }
     // Local part with quotes - Local part should be between quotes but can contain any char EXCEPT quote
