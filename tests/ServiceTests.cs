@@ -15,7 +15,7 @@ namespace Updater.Tests {
             Gui.Boxes(Gui.RunUpdater);          // the registration dialog is cancelled
 
             Assert.Equal("ftp://127.0.0.1:2121/files", VExt.FTP_URL);
-            Assert.Equal("dorletor", VExt.FTP_USER_NAME);
+            Assert.Equal("updater", VExt.FTP_USER_NAME);
             Assert.Equal("127.0.0.1", VExt.SMTP_Name);
             Assert.Equal("no", VExt.Enable_SSL);
             Assert.Equal("support@localhost", VExt.Email_To);

@@ -13,8 +13,8 @@ namespace Updater.Tests {
 
         public UpdateTests() {
             VExt.FTP_URL = "ftp://127.0.0.1:2121/files";
-            VExt.FTP_USER_NAME = "dorletor";
-            VExt.FTP_USER_PSW = "dorletor-ftp";
+            VExt.FTP_USER_NAME = "updater";
+            VExt.FTP_USER_PSW = "updater-ftp";
         }
 
         private static string WaitForLine(string path, string text) {
