@@ -8,7 +8,7 @@ public class DirItemByColumns
     public long      Size    { get; set; }
     public string    Owner   { get; set; }
     public string    Group   { get; set; }
-    public SByte     Links   { get; set; }
+    public int       Links   { get; set; }
     public bool      IsDir   { get; set; }
     public DateTime  LastWrite { get; set; }
     public string    PathRelative    { get; set; }
@@ -18,14 +18,14 @@ public class DirItemByColumns
 	{
 		try
 		{
-            string[] col = item.Split(new char[] { ' ', '\t'}, StringSplitOptions.RemoveEmptyEntries);
+            string[] col = item.Split(new char[] { ' ', '\t'}, 9, StringSplitOptions.RemoveEmptyEntries);
             if (col.Length >= 8) {
 			    Mode		= col[0];
-			    Links		= SByte.Parse( col[1] );
+			    Links		= int.Parse( col[1] );
 			    Owner		= col[2];
 			    Group		= col[3];
 			    Size		= long.Parse( col[4] );
-			    LastWrite	= VExt.VFTP_DateTime( item );
+			    LastWrite	= VExt.VFTP_DateTime( String.Join(" ", col, 5, 3) );
     			Name      = col[col.Length - 1];
 	    		IsDir		= Mode.Substring(0, 1) == "d";
     			return true;

@@ -25,8 +25,8 @@ public class DirItem
                 return true;
             if (Name == "." || Name == "..")
                 return false;
-            // Only the exact "drwxrwxrwx" permission string marks a Unix directory here.
-            if (OriginString.ToLower().Contains("drwxrwxrwx"))
+            // A Unix directory's permission string starts with "d", whatever its rights.
+            if (OriginString.ToLower().StartsWith("d"))
                 return true;
             return false;
         }

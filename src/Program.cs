@@ -59,11 +59,13 @@ namespace Updater {
                 return (Updater.WCFGeneric.ServiceGenericClient)_wcfGenericClient_;
             }
 
-            // Any assigned value is ignored; assigning always closes the current client and clears
-            // it.
+            // Any assigned value is ignored; assigning always closes the current client (aborts it
+            // when a failed call has faulted it) and clears it.
             set {
 
-                if (_wcfGenericClient_ != null)
+                if (_wcfGenericClient_ != null && _wcfGenericClient_.State == System.ServiceModel.CommunicationState.Faulted)
+                    _wcfGenericClient_.Abort();
+                else if (_wcfGenericClient_ != null)
                     _wcfGenericClient_.Close();
 
                 _wcfGenericClient_ = null;

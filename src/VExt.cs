@@ -332,7 +332,7 @@ public static class VExt
 		switch (dt.Month)
 		{
 			case 1:   return 31;
-			case 2:   return (dt.Year % 4 == 0) ? 29 : 28;
+			case 2:   return DateTime.IsLeapYear(dt.Year) ? 29 : 28;
 			case 3:   return 31;
 			case 4:   return 30;
 			case 5:   return 31;
@@ -666,7 +666,7 @@ public static class VExt
 			Process setupProcess = new Process();
 			setupProcess.EnableRaisingEvents = false;
 			setupProcess.StartInfo.FileName = sAppName;
-			if (!String.IsNullOrEmpty(cmdArguments))  setupProcess.StartInfo.Arguments = "\"" + cmdArguments + "\"";
+			if (!String.IsNullOrEmpty(cmdArguments))  setupProcess.StartInfo.Arguments = cmdArguments;
 			setupProcess.StartInfo.UseShellExecute = false;				
 			if (!String.IsNullOrEmpty(psCurrentDirectory) && Directory.Exists(psCurrentDirectory))
 				Directory.SetCurrentDirectory(psCurrentDirectory);
@@ -760,6 +760,7 @@ public static class VExt
 			if (nStart < 0) return "";						// Row # is not found
 			}
 		int nStop = sHTMLText.IndexOf("</tr>", nStart + 2, StringComparison.OrdinalIgnoreCase);
+		if (nStop < 0) return "";							// </TR> not found
 		return sHTMLText.Substring(nStart, nStop + 5 - nStart);
 	}
 	public static string VHTML_ReplaceTableRow(this string sHTMLText, string sTableID, int nRowNumber, string sReplaceFragment)
@@ -1209,12 +1210,13 @@ public static class VExt
 		catch(Exception ex)
 		{
 			ErrorMessage	= ex.Message + "\r\n" + ex.StackTrace;
-			return dt;
+			return null;
 		}
 		finally	{  if (con != null && con.State==ConnectionState.Open) con.Close();  con=null;  }
 	}
 	public static DataTable VGetDataTable(string sql, DbConnection con)
 	{
+		bool bWasOpen = con != null && con.State == ConnectionState.Open;		// the caller's open connection stays open
 		try
 		{
 			if (String.IsNullOrEmpty(sql) || (con == null) ) return null;
@@ -1249,7 +1251,7 @@ public static class VExt
 			ErrorMessage	= ex.Message + "\r\n" + ex.StackTrace;
 			return null;
 		}
-		finally	{  if (con != null && con.State==ConnectionState.Open) con.Close();  con=null;  }
+		finally	{  if (con != null && con.State==ConnectionState.Open && !bWasOpen) con.Close();  con=null;  }
 	}
 	
 	// =======================================================
@@ -1833,7 +1835,7 @@ public static class VExt
 			{
 			// grant current user FULL CONTROL permissions on Doc Directory
 			DirectoryInfo dInfo = new DirectoryInfo(FileName);
-			DirectorySecurity dSecurity = dInfo.GetAccessControl(AccessControlSections.Owner);
+			DirectorySecurity dSecurity = dInfo.GetAccessControl(AccessControlSections.Access);
 			string User	= System.Security.Principal.WindowsIdentity.GetCurrent().Name.ToString();
 			ItemName	= ItemName + " User= "+User;
 			dSecurity.AddAccessRule(new FileSystemAccessRule(User, FileSystemRights.FullControl, AccessControlType.Allow));
@@ -2058,7 +2060,7 @@ public static class VExt
 			return false;
 			}
 		catch (Exception) { return true; }
-		finally		{  response = null;  }
+		finally		{  if (response != null)  response.Close();  response = null;  }
 	}
 
 	// ------------
@@ -2160,7 +2162,7 @@ public static class VExt
 		   	}
 		catch (Exception ex)
 	    	{ VErrorSave(ex, "FTP: " + psRelPathToFTPFile + "\r\nDest: " + psPathToDir);  return false;  }
-		finally		{  response = null;  if (fileObject != null)  fileObject.Close();  fileObject=null;  }
+		finally		{  if (response != null)  response.Close();  response = null;  if (fileObject != null)  fileObject.Close();  fileObject=null;  }
 	}
 
 	// Loop recursively - File OR Directory

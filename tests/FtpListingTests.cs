@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Xunit;
 
@@ -19,8 +20,17 @@ namespace Updater.Tests {
             var items = VExt.VFTP_ParseDirItemsDetails(rows);
 
             Assert.Equal(new[] { "images", "setup file.exe", "2015_03_01", "Parent.exe" }, items.Select(i => i.Name));
-            Assert.Equal(new[] { true, false, false, false }, items.Select(i => i.IsDir));
+            Assert.Equal(new[] { true, false, true, false }, items.Select(i => i.IsDir));
             Assert.Equal(new[] { 0L, 1234L, 4096L, 51200L }, items.Select(i => i.Size));
+        }
+
+        [Fact]
+        public void TheColumnParserKeepsAUnixRowWithItsWholeName() {
+            DirItemByColumns item = new DirItemByColumns();
+            Assert.True(item.Parse("-rw-r--r--    1 ftp      ftp         51200 Mar 01 10:20 setup  file.exe"), VExt.ErrorMessage);
+            Assert.Equal("setup  file.exe", item.Name);
+            Assert.Equal(51200L, item.Size);
+            Assert.Equal(new DateTime(DateTime.Today.Year, 3, 1, 10, 20, 0), item.LastWrite);
         }
     }
 }
