@@ -1,46 +1,101 @@
 using System;
-using System.Diagnostics;
+using System.Linq;
 
-public class DirItemByColumns
-	{
-    public string    Mode    { get; set; }
-    public string    Name    { get; set; }
-    public long      Size    { get; set; }
-    public string    Owner   { get; set; }
-    public string    Group   { get; set; }
-    public int       Links   { get; set; }
-    public bool      IsDir   { get; set; }
-    public DateTime  LastWrite { get; set; }
-    public string    PathRelative    { get; set; }
-
-    // ------------
-    public bool  Parse(string item)
-	{
-		try
-		{
-            string[] col = item.Split(new char[] { ' ', '\t'}, 9, StringSplitOptions.RemoveEmptyEntries);
-            if (col.Length >= 8) {
-			    Mode		= col[0];
-			    Links		= int.Parse( col[1] );
-			    Owner		= col[2];
-			    Group		= col[3];
-			    Size		= long.Parse( col[4] );
-			    LastWrite	= VExt.VFTP_DateTime( String.Join(" ", col, 5, 3) );
-    			Name      = col[col.Length - 1];
-	    		IsDir		= Mode.Substring(0, 1) == "d";
-    			return true;
-                }
-            else if (col.Length >= 4) {                         // 11-30-09  03:47PM       <DIR>          images    "MM-dd-yy  hh:mmtt" 
-                Debug.WriteLine("DirItem.Cols().Count: " + Convert.ToString(col.Length) + " item=" + item);
-    			LastWrite	= VExt.VFTP_DateTime( item );
-                Size      = (col[2] == "<DIR>" ? 0L : long.Parse(col[2]));
-    			Name      = item.Substring(38);
-	    		IsDir		= (col[2] == "<DIR>");
-                return true;  
-                }
+public class DirItem
+{
+    /// <summary>
+    /// Directory listing row. Only the Windows and Unix layouts recognised by Parse1 and Parse2 can
+    /// fill it.
+    /// </summary>
+    public string Name { get; set; }
+    public override string ToString() { return Name; }
+    public long Size { get; set; }
+    public string Attributes { get; set; }
+    public string Date { get; set; }
+    /// <summary>
+    /// Requires OriginString to be set by a successful Parse, or ToUpper throws on null.
+    /// </summary>
+    public bool IsDir
+    {
+        get
+        { 
+            // The Windows marker is checked before the dot entries, so "." and ".." rows carrying
+            // <DIR> still count as directories.
+            if (OriginString.ToUpper().Contains("<DIR>"))
+                return true;
+            if (Name == "." || Name == "..")
+                return false;
+            // A Unix directory's permission string starts with "d", whatever its rights.
+            if (OriginString.ToLower().StartsWith("d"))
+                return true;
             return false;
-		}
-		catch (Exception ex)    {  VExt.ErrorMessage	= ex.Message + "\r\n" + ex.StackTrace;  return false;  }
-	}
+        }
+    }
+    public string OriginString { get; set; }
+    public bool Parse(string psAttrRow)
+    {
+        // Windows layout is tried first, then Unix. A row matching neither leaves the previous
+        // field values untouched.
+        if (Parse1(psAttrRow))
+            return true;
+        if (Parse2(psAttrRow))
+            return true;
+        return false;
+    }
 
+    public bool Parse1(string psAttrRow)
+    {
+        try
+        {
+            System.Text.RegularExpressions.Regex attrRegEx = new System.Text.RegularExpressions.Regex(@"(?<Date>\d+[-]\d+[-]\d+[ ]+\d+[:]\d+[AMPamp]+)(?<Attributes>[ ]+[<DIR>dir]*[ ]+)(?<Size>\d*)[ ]+(?<Name>[\w ._]+)",
+  System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
+            System.Text.RegularExpressions.Match Matches = attrRegEx.Match(psAttrRow);
+            if (!Matches.Success)
+                return false;
+            // Five groups are the whole match plus Date, Attributes, Size and Name.
+            if (Matches.Groups.Count != 5)
+                return false;
+            // Fields are assigned only after the pattern matches, so a rejected row changes
+            // nothing.
+            OriginString = psAttrRow;
+            Attributes = Matches.Groups["Attributes"].Value.Trim();
+            Size = Int64.Parse(VExt.VExtractNumeric(Matches.Groups["Size"].Value.Trim()));
+            Name =  Matches.Groups["Name"].Value;
+            Date = Matches.Groups["Date"].Value;
+            return true;
+        }
+        catch (Exception ex)
+        {
+            VExt.ErrorMessage = ex.Message;
+            return false;
+        }
+    }
+    public bool Parse2(string psAttrRow)
+    {
+        try
+        {
+            // Unix layout, e.g. "drwxr-xr-x 2 user group 4096 Jan 5 12:30 name". The file name is
+            // everything after the time.
+            System.Text.RegularExpressions.Regex attrRegEx = new System.Text.RegularExpressions.Regex(@"(?<Attributes>[drwx-]+)[ ]+\d+[ ]+([a-zA-Z]+)[ ]+([a-zA-Z]+)[ ]+(?<Size>\d+)[ ]+(?<Date>[A-Za-z]+\s*[0-9]*\s*[0-9]+[:][0-9]+)\s*(?<fileName>.*)",
+  System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Compiled);
+            System.Text.RegularExpressions.Match Matches = attrRegEx.Match(psAttrRow);
+            if (!Matches.Success)
+                return false;
+            // Seven groups are the whole match, four named groups and the two unnamed owner and
+            // group captures.
+            if (Matches.Groups.Count != 7)
+                return false;
+            OriginString = psAttrRow.Trim();
+            Attributes = Matches.Groups["Attributes"].Value.Trim();
+            Size = Int64.Parse(VExt.VExtractNumeric(Matches.Groups["Size"].Value.Trim()));
+            Name = Matches.Groups["fileName"].Value.Trim();
+            Date = Matches.Groups["Date"].Value.Trim();
+            return true;
+        }
+        catch (Exception ex)
+        {
+            VExt.ErrorMessage = ex.Message;
+            return false;
+        }
+    }
 }

@@ -1,147 +1,167 @@
 namespace Updater.WCFGeneric {
-    using System.Runtime.Serialization;
-    using System;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TableRHodshi", Namespace="http://schemas.datacontract.org/2004/07/Dorletor_WCF")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Table31", Namespace="http://schemas.datacontract.org/2004/07/Dorletor_WCF")]
     [System.SerializableAttribute()]
-    public class TableRHodshi : BaseDataClass {
+    public partial class Table31 : BaseDataClass {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C1Field;
+        private System.Nullable<double> BetekNehigaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C10Field;
+        private string C1Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C11Field;
+        private string C10Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C12Field;
+        private string C11Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C13Field;
+        private string C12Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C14Field;
+        private string C13Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C15Field;
+        private string C14Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C16Field;
+        private string C15Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C17Field;
+        private string C16Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C18Field;
+        private string C17Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C19Field;
+        private string C18Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C2Field;
+        private string C19Field;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string C2Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C20Field;
+        private string C20Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C21Field;
+        private string C21Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C22Field;
+        private string C22Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C23Field;
+        private string C23Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C24Field;
+        private string C24Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C25Field;
+        private string C25Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C26Field;
+        private string C26Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C27Field;
+        private string C27Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C28Field;
+        private string C28Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C29Field;
+        private string C29Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C3Field;
+        private string C3Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C30Field;
+        private string C30Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C31Field;
+        private string C31Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C4Field;
+        private string C4Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C5Field;
+        private string C5Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C6Field;
+        private string C6Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C7Field;
+        private string C7Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C8Field;
+        private string C8Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> C9Field;
+        private string C9Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<double> LakNumAllowField;
+        private string CarNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int PrimKeyField;
+        private string CarTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDFromPlaceField;
+        private string DargaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDOrderField;
+        private string DegemField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDOrganizationField;
+        private string DrivNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private decimal SDPriceField;
+        private string HodeshField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDTimeField;
+        private System.Nullable<double> MishkalClaliField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDToPlaceField;
+        private string MsZeutField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SDWantField;
+        private short PrimKeyField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<decimal> SumField;
+        private string RshionNehigaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> TotalField;
+        private string SnifField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> TaarihRishuiField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> TokefBituahField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C1 {
+        public System.Nullable<double> BetekNehiga {
+            get {
+                return this.BetekNehigaField;
+            }
+            set {
+                if ((this.BetekNehigaField.Equals(value) != true)) {
+                    this.BetekNehigaField = value;
+                    this.RaisePropertyChanged("BetekNehiga");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string C1 {
             get {
                 return this.C1Field;
             }
             set {
-                if ((this.C1Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C1Field, value) != true)) {
                     this.C1Field = value;
                     this.RaisePropertyChanged("C1");
                 }
@@ -149,12 +169,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C10 {
+        public string C10 {
             get {
                 return this.C10Field;
             }
             set {
-                if ((this.C10Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C10Field, value) != true)) {
                     this.C10Field = value;
                     this.RaisePropertyChanged("C10");
                 }
@@ -162,12 +182,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C11 {
+        public string C11 {
             get {
                 return this.C11Field;
             }
             set {
-                if ((this.C11Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C11Field, value) != true)) {
                     this.C11Field = value;
                     this.RaisePropertyChanged("C11");
                 }
@@ -175,12 +195,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C12 {
+        public string C12 {
             get {
                 return this.C12Field;
             }
             set {
-                if ((this.C12Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C12Field, value) != true)) {
                     this.C12Field = value;
                     this.RaisePropertyChanged("C12");
                 }
@@ -188,12 +208,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C13 {
+        public string C13 {
             get {
                 return this.C13Field;
             }
             set {
-                if ((this.C13Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C13Field, value) != true)) {
                     this.C13Field = value;
                     this.RaisePropertyChanged("C13");
                 }
@@ -201,12 +221,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C14 {
+        public string C14 {
             get {
                 return this.C14Field;
             }
             set {
-                if ((this.C14Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C14Field, value) != true)) {
                     this.C14Field = value;
                     this.RaisePropertyChanged("C14");
                 }
@@ -214,12 +234,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C15 {
+        public string C15 {
             get {
                 return this.C15Field;
             }
             set {
-                if ((this.C15Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C15Field, value) != true)) {
                     this.C15Field = value;
                     this.RaisePropertyChanged("C15");
                 }
@@ -227,12 +247,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C16 {
+        public string C16 {
             get {
                 return this.C16Field;
             }
             set {
-                if ((this.C16Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C16Field, value) != true)) {
                     this.C16Field = value;
                     this.RaisePropertyChanged("C16");
                 }
@@ -240,12 +260,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C17 {
+        public string C17 {
             get {
                 return this.C17Field;
             }
             set {
-                if ((this.C17Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C17Field, value) != true)) {
                     this.C17Field = value;
                     this.RaisePropertyChanged("C17");
                 }
@@ -253,12 +273,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C18 {
+        public string C18 {
             get {
                 return this.C18Field;
             }
             set {
-                if ((this.C18Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C18Field, value) != true)) {
                     this.C18Field = value;
                     this.RaisePropertyChanged("C18");
                 }
@@ -266,25 +286,25 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C19 {
+        public string C19 {
             get {
                 return this.C19Field;
             }
             set {
-                if ((this.C19Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C19Field, value) != true)) {
                     this.C19Field = value;
                     this.RaisePropertyChanged("C19");
                 }
             }
         }
-        
+
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C2 {
+        public string C2 {
             get {
                 return this.C2Field;
             }
             set {
-                if ((this.C2Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C2Field, value) != true)) {
                     this.C2Field = value;
                     this.RaisePropertyChanged("C2");
                 }
@@ -292,12 +312,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C20 {
+        public string C20 {
             get {
                 return this.C20Field;
             }
             set {
-                if ((this.C20Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C20Field, value) != true)) {
                     this.C20Field = value;
                     this.RaisePropertyChanged("C20");
                 }
@@ -305,12 +325,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C21 {
+        public string C21 {
             get {
                 return this.C21Field;
             }
             set {
-                if ((this.C21Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C21Field, value) != true)) {
                     this.C21Field = value;
                     this.RaisePropertyChanged("C21");
                 }
@@ -318,12 +338,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C22 {
+        public string C22 {
             get {
                 return this.C22Field;
             }
             set {
-                if ((this.C22Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C22Field, value) != true)) {
                     this.C22Field = value;
                     this.RaisePropertyChanged("C22");
                 }
@@ -331,12 +351,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C23 {
+        public string C23 {
             get {
                 return this.C23Field;
             }
             set {
-                if ((this.C23Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C23Field, value) != true)) {
                     this.C23Field = value;
                     this.RaisePropertyChanged("C23");
                 }
@@ -344,12 +364,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C24 {
+        public string C24 {
             get {
                 return this.C24Field;
             }
             set {
-                if ((this.C24Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C24Field, value) != true)) {
                     this.C24Field = value;
                     this.RaisePropertyChanged("C24");
                 }
@@ -357,12 +377,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C25 {
+        public string C25 {
             get {
                 return this.C25Field;
             }
             set {
-                if ((this.C25Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C25Field, value) != true)) {
                     this.C25Field = value;
                     this.RaisePropertyChanged("C25");
                 }
@@ -370,12 +390,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C26 {
+        public string C26 {
             get {
                 return this.C26Field;
             }
             set {
-                if ((this.C26Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C26Field, value) != true)) {
                     this.C26Field = value;
                     this.RaisePropertyChanged("C26");
                 }
@@ -383,12 +403,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C27 {
+        public string C27 {
             get {
                 return this.C27Field;
             }
             set {
-                if ((this.C27Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C27Field, value) != true)) {
                     this.C27Field = value;
                     this.RaisePropertyChanged("C27");
                 }
@@ -396,12 +416,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C28 {
+        public string C28 {
             get {
                 return this.C28Field;
             }
             set {
-                if ((this.C28Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C28Field, value) != true)) {
                     this.C28Field = value;
                     this.RaisePropertyChanged("C28");
                 }
@@ -409,12 +429,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C29 {
+        public string C29 {
             get {
                 return this.C29Field;
             }
             set {
-                if ((this.C29Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C29Field, value) != true)) {
                     this.C29Field = value;
                     this.RaisePropertyChanged("C29");
                 }
@@ -422,12 +442,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C3 {
+        public string C3 {
             get {
                 return this.C3Field;
             }
             set {
-                if ((this.C3Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C3Field, value) != true)) {
                     this.C3Field = value;
                     this.RaisePropertyChanged("C3");
                 }
@@ -435,12 +455,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C30 {
+        public string C30 {
             get {
                 return this.C30Field;
             }
             set {
-                if ((this.C30Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C30Field, value) != true)) {
                     this.C30Field = value;
                     this.RaisePropertyChanged("C30");
                 }
@@ -448,12 +468,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C31 {
+        public string C31 {
             get {
                 return this.C31Field;
             }
             set {
-                if ((this.C31Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C31Field, value) != true)) {
                     this.C31Field = value;
                     this.RaisePropertyChanged("C31");
                 }
@@ -461,12 +481,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C4 {
+        public string C4 {
             get {
                 return this.C4Field;
             }
             set {
-                if ((this.C4Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C4Field, value) != true)) {
                     this.C4Field = value;
                     this.RaisePropertyChanged("C4");
                 }
@@ -474,12 +494,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C5 {
+        public string C5 {
             get {
                 return this.C5Field;
             }
             set {
-                if ((this.C5Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C5Field, value) != true)) {
                     this.C5Field = value;
                     this.RaisePropertyChanged("C5");
                 }
@@ -487,12 +507,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C6 {
+        public string C6 {
             get {
                 return this.C6Field;
             }
             set {
-                if ((this.C6Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C6Field, value) != true)) {
                     this.C6Field = value;
                     this.RaisePropertyChanged("C6");
                 }
@@ -500,12 +520,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C7 {
+        public string C7 {
             get {
                 return this.C7Field;
             }
             set {
-                if ((this.C7Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C7Field, value) != true)) {
                     this.C7Field = value;
                     this.RaisePropertyChanged("C7");
                 }
@@ -513,12 +533,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C8 {
+        public string C8 {
             get {
                 return this.C8Field;
             }
             set {
-                if ((this.C8Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C8Field, value) != true)) {
                     this.C8Field = value;
                     this.RaisePropertyChanged("C8");
                 }
@@ -526,12 +546,12 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> C9 {
+        public string C9 {
             get {
                 return this.C9Field;
             }
             set {
-                if ((this.C9Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.C9Field, value) != true)) {
                     this.C9Field = value;
                     this.RaisePropertyChanged("C9");
                 }
@@ -539,197 +559,14 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<double> LakNumAllow {
+        public string CarNumber {
             get {
-                return this.LakNumAllowField;
+                return this.CarNumberField;
             }
             set {
-                if ((this.LakNumAllowField.Equals(value) != true)) {
-                    this.LakNumAllowField = value;
-                    this.RaisePropertyChanged("LakNumAllow");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int PrimKey {
-            get {
-                return this.PrimKeyField;
-            }
-            set {
-                if ((this.PrimKeyField.Equals(value) != true)) {
-                    this.PrimKeyField = value;
-                    this.RaisePropertyChanged("PrimKey");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDFromPlace {
-            get {
-                return this.SDFromPlaceField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDFromPlaceField, value) != true)) {
-                    this.SDFromPlaceField = value;
-                    this.RaisePropertyChanged("SDFromPlace");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDOrder {
-            get {
-                return this.SDOrderField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDOrderField, value) != true)) {
-                    this.SDOrderField = value;
-                    this.RaisePropertyChanged("SDOrder");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDOrganization {
-            get {
-                return this.SDOrganizationField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDOrganizationField, value) != true)) {
-                    this.SDOrganizationField = value;
-                    this.RaisePropertyChanged("SDOrganization");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal SDPrice {
-            get {
-                return this.SDPriceField;
-            }
-            set {
-                if ((this.SDPriceField.Equals(value) != true)) {
-                    this.SDPriceField = value;
-                    this.RaisePropertyChanged("SDPrice");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDTime {
-            get {
-                return this.SDTimeField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDTimeField, value) != true)) {
-                    this.SDTimeField = value;
-                    this.RaisePropertyChanged("SDTime");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDToPlace {
-            get {
-                return this.SDToPlaceField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDToPlaceField, value) != true)) {
-                    this.SDToPlaceField = value;
-                    this.RaisePropertyChanged("SDToPlace");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SDWant {
-            get {
-                return this.SDWantField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SDWantField, value) != true)) {
-                    this.SDWantField = value;
-                    this.RaisePropertyChanged("SDWant");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Sum {
-            get {
-                return this.SumField;
-            }
-            set {
-                if ((this.SumField.Equals(value) != true)) {
-                    this.SumField = value;
-                    this.RaisePropertyChanged("Sum");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> Total {
-            get {
-                return this.TotalField;
-            }
-            set {
-                if ((this.TotalField.Equals(value) != true)) {
-                    this.TotalField = value;
-                    this.RaisePropertyChanged("Total");
-                }
-            }
-        }
-    }
-
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TableRLRehev", Namespace="http://schemas.datacontract.org/2004/07/Dorletor_WCF")]
-    [System.SerializableAttribute()]
-    public class TableRLRehev : BaseDataClass {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> CamutField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CarTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ClNameField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string DriverField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string FromPlaceField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<short> PerCentField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<decimal> PriceField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int PrimKeyField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<decimal> SumField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<decimal> SumPerCentField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string ToPlaceField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> Camut {
-            get {
-                return this.CamutField;
-            }
-            set {
-                if ((this.CamutField.Equals(value) != true)) {
-                    this.CamutField = value;
-                    this.RaisePropertyChanged("Camut");
+                if ((object.ReferenceEquals(this.CarNumberField, value) != true)) {
+                    this.CarNumberField = value;
+                    this.RaisePropertyChanged("CarNumber");
                 }
             }
         }
@@ -748,72 +585,85 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ClName {
+        public string Darga {
             get {
-                return this.ClNameField;
+                return this.DargaField;
             }
             set {
-                if ((object.ReferenceEquals(this.ClNameField, value) != true)) {
-                    this.ClNameField = value;
-                    this.RaisePropertyChanged("ClName");
+                if ((object.ReferenceEquals(this.DargaField, value) != true)) {
+                    this.DargaField = value;
+                    this.RaisePropertyChanged("Darga");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Driver {
+        public string Degem {
             get {
-                return this.DriverField;
+                return this.DegemField;
             }
             set {
-                if ((object.ReferenceEquals(this.DriverField, value) != true)) {
-                    this.DriverField = value;
-                    this.RaisePropertyChanged("Driver");
+                if ((object.ReferenceEquals(this.DegemField, value) != true)) {
+                    this.DegemField = value;
+                    this.RaisePropertyChanged("Degem");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FromPlace {
+        public string DrivName {
             get {
-                return this.FromPlaceField;
+                return this.DrivNameField;
             }
             set {
-                if ((object.ReferenceEquals(this.FromPlaceField, value) != true)) {
-                    this.FromPlaceField = value;
-                    this.RaisePropertyChanged("FromPlace");
+                if ((object.ReferenceEquals(this.DrivNameField, value) != true)) {
+                    this.DrivNameField = value;
+                    this.RaisePropertyChanged("DrivName");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<short> PerCent {
+        public string Hodesh {
             get {
-                return this.PerCentField;
+                return this.HodeshField;
             }
             set {
-                if ((this.PerCentField.Equals(value) != true)) {
-                    this.PerCentField = value;
-                    this.RaisePropertyChanged("PerCent");
+                if ((object.ReferenceEquals(this.HodeshField, value) != true)) {
+                    this.HodeshField = value;
+                    this.RaisePropertyChanged("Hodesh");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Price {
+        public System.Nullable<double> MishkalClali {
             get {
-                return this.PriceField;
+                return this.MishkalClaliField;
             }
             set {
-                if ((this.PriceField.Equals(value) != true)) {
-                    this.PriceField = value;
-                    this.RaisePropertyChanged("Price");
+                if ((this.MishkalClaliField.Equals(value) != true)) {
+                    this.MishkalClaliField = value;
+                    this.RaisePropertyChanged("MishkalClali");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int PrimKey {
+        public string MsZeut {
+            get {
+                return this.MsZeutField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MsZeutField, value) != true)) {
+                    this.MsZeutField = value;
+                    this.RaisePropertyChanged("MsZeut");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public short PrimKey {
             get {
                 return this.PrimKeyField;
             }
@@ -826,40 +676,53 @@ namespace Updater.WCFGeneric {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Sum {
+        public string RshionNehiga {
             get {
-                return this.SumField;
+                return this.RshionNehigaField;
             }
             set {
-                if ((this.SumField.Equals(value) != true)) {
-                    this.SumField = value;
-                    this.RaisePropertyChanged("Sum");
+                if ((object.ReferenceEquals(this.RshionNehigaField, value) != true)) {
+                    this.RshionNehigaField = value;
+                    this.RaisePropertyChanged("RshionNehiga");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> SumPerCent {
+        public string Snif {
             get {
-                return this.SumPerCentField;
+                return this.SnifField;
             }
             set {
-                if ((this.SumPerCentField.Equals(value) != true)) {
-                    this.SumPerCentField = value;
-                    this.RaisePropertyChanged("SumPerCent");
+                if ((object.ReferenceEquals(this.SnifField, value) != true)) {
+                    this.SnifField = value;
+                    this.RaisePropertyChanged("Snif");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ToPlace {
+        public System.Nullable<System.DateTime> TaarihRishui {
             get {
-                return this.ToPlaceField;
+                return this.TaarihRishuiField;
             }
             set {
-                if ((object.ReferenceEquals(this.ToPlaceField, value) != true)) {
-                    this.ToPlaceField = value;
-                    this.RaisePropertyChanged("ToPlace");
+                if ((this.TaarihRishuiField.Equals(value) != true)) {
+                    this.TaarihRishuiField = value;
+                    this.RaisePropertyChanged("TaarihRishui");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> TokefBituah {
+            get {
+                return this.TokefBituahField;
+            }
+            set {
+                if ((this.TokefBituahField.Equals(value) != true)) {
+                    this.TokefBituahField = value;
+                    this.RaisePropertyChanged("TokefBituah");
                 }
             }
         }
