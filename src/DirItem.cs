@@ -4,8 +4,8 @@ using System.Linq;
 public class DirItem
 {
     /// <summary>
-    /// Directory listing row. Only the Windows and Unix layouts recognised by Parse1 and Parse2 can
-    /// fill it.
+    /// Directory listing row. Only the Windows and Unix layouts recognised by ParseWindows and
+    /// ParseUnix can fill it.
     /// </summary>
     public string Name { get; set; }
     public override string ToString() { return Name; }
@@ -36,14 +36,14 @@ public class DirItem
     {
         // Windows layout is tried first, then Unix. A row matching neither leaves the previous
         // field values untouched.
-        if (Parse1(psAttrRow))
+        if (ParseWindows(psAttrRow))
             return true;
-        if (Parse2(psAttrRow))
+        if (ParseUnix(psAttrRow))
             return true;
         return false;
     }
 
-    public bool Parse1(string psAttrRow)
+    public bool ParseWindows(string psAttrRow)
     {
         try
         {
@@ -70,7 +70,7 @@ public class DirItem
             return false;
         }
     }
-    public bool Parse2(string psAttrRow)
+    public bool ParseUnix(string psAttrRow)
     {
         try
         {

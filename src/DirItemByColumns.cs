@@ -31,7 +31,7 @@ public class DirItemByColumns
     			return true;
                 }
             else if (col.Length >= 4) {                         // 11-30-09  03:47PM       <DIR>          images    "MM-dd-yy  hh:mmtt" 
-                Debug.WriteLine("DirItem.Cols().Count: " + Convert.ToString(col.Length) + " item=" + item);
+                Debug.WriteLine("DirItemByColumns column count: " + Convert.ToString(col.Length) + " item=" + item);
     			LastWrite	= VExt.VFTP_DateTime( item );
                 Size      = (col[2] == "<DIR>" ? 0L : long.Parse(col[2]));
     			Name      = item.Substring(38);

@@ -56,7 +56,7 @@ namespace Updater {
                 // cleared it.
                 if (_wcfGenericClient_ == null)
                     _wcfGenericClient_ = new ServiceGenericClient();
-                return (Updater.WCFGeneric.ServiceGenericClient)_wcfGenericClient_;
+                return _wcfGenericClient_;
             }
 
             // Any assigned value is ignored; assigning always closes the current client (aborts it
@@ -158,8 +158,6 @@ namespace Updater {
                         !string.IsNullOrEmpty(Exe_pathToExec)
                      && !string.IsNullOrEmpty(Exe_GUID)
                      ) {
-                    IWshRuntimeLibrary.WshShell wShell = new IWshRuntimeLibrary.WshShell();
-
                     if (!VExt.VRunApplication(
                                         Exe_pathToExec,
                                         Exe_GUID,

@@ -812,7 +812,7 @@ public static class VExt
 
 		char[] chars = new char[PasswordLength];
 		int allowedCharCount = allowedChars.Length;
-		for (int i = 0; i < PasswordLength; i++)	chars[i] = allowedChars[(int)randomBytes[i] % allowedCharCount];
+		for (int i = 0; i < PasswordLength; i++)	chars[i] = allowedChars[randomBytes[i] % allowedCharCount];
 		return new string(chars);
 	}
 	// ----------------------------------------------------
@@ -1836,7 +1836,7 @@ public static class VExt
 			// grant current user FULL CONTROL permissions on Doc Directory
 			DirectoryInfo dInfo = new DirectoryInfo(FileName);
 			DirectorySecurity dSecurity = dInfo.GetAccessControl(AccessControlSections.Access);
-			string User	= System.Security.Principal.WindowsIdentity.GetCurrent().Name.ToString();
+			string User	= System.Security.Principal.WindowsIdentity.GetCurrent().Name;
 			ItemName	= ItemName + " User= "+User;
 			dSecurity.AddAccessRule(new FileSystemAccessRule(User, FileSystemRights.FullControl, AccessControlType.Allow));
 			dInfo.SetAccessControl(dSecurity);
@@ -1875,12 +1875,12 @@ public static class VExt
 		// Get the response.
 		HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
 		// Get the stream containing content returned by the server.
-		string rest_of_it	= "";
+		string sResponse	= "";
 		using (System.IO.StreamReader rdr 
 	 	    = new System.IO.StreamReader(resp.GetResponseStream(), Encoding.GetEncoding(0))) {
-		rest_of_it		= rdr.ReadToEnd();
+		sResponse		= rdr.ReadToEnd();
 		}
-		return rest_of_it;
+		return sResponse;
 	}
 	// ==========================================================================================================
 

@@ -1,5 +1,4 @@
 namespace Updater.WCFGeneric {
-    using Updater.WCFGeneric;
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TableCount", Namespace="http://schemas.datacontract.org/2004/07/Dorletor_WCF")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
